@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+
+namespace Program
+{
+	public class ChampionsDrivers : UI.DialogList
+	{
+		public List<ListItem> drivers = new List<ListItem>();
+
+		public ChampionsDrivers()
+		{
+			Text = Common.Instance.Language.getString("strDrivers") + " " + Common.Instance.Language.getString("strChampionschip");
+
+			int nRace = 0;
+			int nNextRace = Common.Instance.GPData.NextRace(ref nRace);
+
+			if (nRace != 0)
+			{
+				// Once some race is done, the last completed race is excluded, so previous
+				// standings are those before it.
+				nNextRace--;
+			}
+
+			for (int n = 0; n < 42; n++)
+			{
+				ListItem item = new ListItem(n, 0, 0, 0);
+
+				for (int r = 0; r < 19; r++)
+				{
+					for (int t = 0; t < 10; t++)
+					{
+						// A driver matches a result slot by the number in column 0 of their info
+						// row; each of the first 10 places in each of 19 races is checked.
+						if (Common.Instance.ResultData.results[r, t] == Int32.Parse(Common.Instance.DriverData.info[n, 0]))
+						{
+							item.nPoints += Common.Instance.ResultData.points[t];
+							if (r < nNextRace)
+							{
+								item.nPrevPoints += Common.Instance.ResultData.points[t];
+							}
+						}
+					}
+				}
+
+				drivers.Add(item);
+			}
+
+			drivers.Sort(
+				delegate(ListItem p1, ListItem p2)
+				{
+					if(p2.nPrevPoints != p1.nPrevPoints)
+					{
+						return p2.nPrevPoints.CompareTo(p1.nPrevPoints);
+					}
+					else
+					{
+						// Ties break by higher index first; both sorts use the same rule so tied
+						// drivers keep their relative order and show no movement.
+						return p2.nIndex.CompareTo(p1.nIndex);
+					}
+				}
+			);
+
+			int nCurPos = 1;
+
+			drivers.ForEach(
+				delegate(ListItem p)
+				{
+					p.nPrevPos = nCurPos++;
+				}
+			);
+
+			drivers.Sort(
+				delegate(ListItem p1, ListItem p2)
+				{
+					if(p2.nPoints != p1.nPoints)
+					{
+						return p2.nPoints.CompareTo(p1.nPoints);
+					}
+					else
+					{
+						return p2.nIndex.CompareTo(p1.nIndex);
+					}
+				}
+			);
+
+			nCurPos = 0;
+			drivers.ForEach(
+				delegate(ListItem p)
+				{
+					ChampionsDriverListItem item = new ChampionsDriverListItem(nCurPos++);
+					item.nPoints = p.nPoints;
+					item.nIndex = p.nIndex;
+					
+					// Drivers without points always show no movement.
+					if (p.nPoints == 0)
+					{
+						item.nMove = 1;
+					}
+					else if (p.nPrevPos < nCurPos)
+					{
+						item.nMove = 2;
+					}
+					else if (p.nPrevPos > nCurPos)
+					{
+						item.nMove = 0;
+					}
+					else
+					{
+						item.nMove = 1;
+					}
+
+					scrollList.ListItems.Add(item);
+				}
+			);
+
+			scrollList.ScrollHeight = scrollList.ListItemHeight * scrollList.ListItems.Count;
+
+			Common.Instance.MainForm.menuItemNothing(this, UI.Dialog.MenuItem.right);
+			Common.Instance.MainForm.menuItemBack(this, UI.Dialog.MenuItem.left);
+		}
+	}
+}

@@ -1,0 +1,94 @@
+using UI;
+using System.Windows.Forms;
+using System.Drawing;
+namespace Program
+{
+    /// <summary>
+    /// Driver page titled with the driver's name; the right soft key does nothing and the left goes
+    /// back.
+    /// </summary>
+    public class Driver : DialogPanel
+    {
+        private int driverNo;
+
+        public Driver(int driverNo)
+            : base()
+        {
+            DriverData dd = Common.Instance.DriverData;
+            // driverNo is the race number, so each lookup in info first maps it to a row index.
+            this.Text = dd.info[dd.DriverNr2Index(driverNo), 2];
+            setImage(dd.info[dd.DriverNr2Index(driverNo), 10]);
+            this.driverNo = driverNo;
+            detailScrollPanel = new DriverScrollPanel(driverNo);
+            Common.Instance.MainForm.menuItemNothing(this, Dialog.MenuItem.right);
+            Common.Instance.MainForm.menuItemBack(this, Dialog.MenuItem.left);
+        }
+    }
+
+    /// <summary>
+    /// Builds the whole driver text once in the constructor, so later language or result changes
+    /// show only on a new page.
+    /// </summary>
+    public class DriverScrollPanel : ScrollPanel
+    {
+        private string strInfo;
+
+        public DriverScrollPanel(int driverNo)
+        {
+            DriverData dd = Common.Instance.DriverData;
+            TeamData td = Common.Instance.TeamData;
+
+            int driverNoAll = dd.DriverNr2Index(driverNo);
+            strInfo = "";
+            strInfo += Common.Instance.Language.getString("strTeam") + ": ";
+            // Column 1 holds a one-based team number, hence the minus one to index the team table.
+            strInfo += td.info[int.Parse(dd.info[driverNoAll, 1]) - 1, 0] + "\r\n";
+            strInfo += Common.Instance.Language.getString("strCar") + " #";
+            strInfo += dd.DriverNr2CarNr(driverNo) + "\r\n\r\n";
+
+            strInfo += Common.Instance.strYear + " ";
+            // Slovenian uses a separate points label string.
+            if (Common.Instance.Language.strLanguage == "sl") {
+                strInfo += Common.Instance.Language.getString("strPoints3_4");
+            }
+            else {
+                strInfo += Common.Instance.Language.getString("strPoints");
+            }
+            strInfo +=  ": ";
+            strInfo += Common.Instance.ResultData.DriverPoints(driverNo) + "\r\n";
+            strInfo += Common.Instance.strYear + " " + Common.Instance.Language.getString("strPoles") + ": ";
+            strInfo += Common.Instance.ResultData.DriverPoles(driverNo) + "\r\n";
+            strInfo += Common.Instance.strYear + " " + Common.Instance.Language.getString("strWins") + ": ";
+            strInfo += Common.Instance.ResultData.DriverWins(driverNo) + "\r\n";
+            strInfo += Common.Instance.strYear + " " + Common.Instance.Language.getString("strPodiums") + ": ";
+            strInfo += Common.Instance.ResultData.DriverPodiums(driverNo) + "\r\n\r\n";
+            
+            strInfo += Common.Instance.Language.getString("strChampionships") + ": ";
+            strInfo += dd.info[driverNoAll, 7] + "\r\n";
+            strInfo += Common.Instance.Language.getString("strRaces") + ": ";
+            strInfo += dd.info[driverNoAll, 4] + "\r\n";
+            strInfo += Common.Instance.Language.getString("strStarts") + ": ";
+            strInfo += dd.info[driverNoAll, 5] + "\r\n";
+            strInfo += Common.Instance.Language.getString("strPoles") + ": ";
+            // Career poles, wins and podiums are the stored totals plus this season's results; 10
+            // earlier poles and 2 this season show 12.
+            strInfo += (int.Parse(dd.info[driverNoAll, 9]) + Common.Instance.ResultData.DriverPoles(driverNo)) + "\r\n";
+            strInfo += Common.Instance.Language.getString("strWins") + ": ";
+            strInfo += (int.Parse(dd.info[driverNoAll, 6]) + Common.Instance.ResultData.DriverWins(driverNo)) + "\r\n";
+            strInfo += Common.Instance.Language.getString("strPodiums") + ": ";
+            strInfo += (int.Parse(dd.info[driverNoAll, 8]) + Common.Instance.ResultData.DriverPodiums(driverNo)) + "\r\n";
+
+        }
+
+        public override void Paint(Graphics g)
+        {
+            base.Paint(g);
+
+            // The text rectangle moves with ScrollTop, so scrolling shifts the text inside the
+            // panel.
+            g.DrawString(strInfo, Common.Instance.Font, Common.Instance.FontBrush, new RectangleF(Rectangle.Left + 8 * ScreenFactor, Rectangle.Top + ScrollTop + 8, Rectangle.Width - 16 * ScreenFactor, ScrollHeight - 16 * ScreenFactor), new StringFormat());
+        }
+
+    }
+
+}
