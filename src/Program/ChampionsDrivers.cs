@@ -9,8 +9,23 @@ namespace Program
 
 		public ChampionsDrivers()
 		{
-			Text = Common.Instance.Language.getString("strDrivers") + " " + Common.Instance.Language.getString("strChampionschip");
+			Text = Common.Instance.Language.getString("strDrivers") + " " + Common.Instance.Language.getString("strChampionship");
 
+			Standings(drivers, scrollList, DriverData.cNR_OF_DRIVERS,
+				delegate(int n, int nDriverNr) { return nDriverNr == Int32.Parse(Common.Instance.DriverData.info[n, 0]); },
+				delegate(int row) { return new ChampionsDriverListItem(row); });
+
+			Common.Instance.MainForm.menuItemNothing(this, UI.Dialog.MenuItem.right);
+			Common.Instance.MainForm.menuItemBack(this, UI.Dialog.MenuItem.left);
+		}
+
+		/// <summary>
+		/// Fills drivers with the standings of nCount entries, ranked by points with the movement
+		/// since the standings before the last race run, and adds their rows made by newItem to
+		/// scrollList. scores tells whether a result's driver number counts for entry n.
+		/// </summary>
+		internal static void Standings(List<ListItem> drivers, UI.ScrollList scrollList, int nCount, Func<int, int, bool> scores, Converter<int, ChampionsTeamListItem> newItem)
+		{
 			int nRace = 0;
 			int nNextRace = Common.Instance.GPData.NextRace(ref nRace);
 
@@ -21,7 +36,7 @@ namespace Program
 				nNextRace--;
 			}
 
-			for (int n = 0; n < 42; n++)
+			for (int n = 0; n < nCount; n++)
 			{
 				ListItem item = new ListItem(n, 0, 0, 0);
 
@@ -29,9 +44,9 @@ namespace Program
 				{
 					for (int t = 0; t < 10; t++)
 					{
-						// A driver matches a result slot by the number in column 0 of their info
-						// row; each of the first 10 places in each of 19 races is checked.
-						if (Common.Instance.ResultData.results[r, t] == Int32.Parse(Common.Instance.DriverData.info[n, 0]))
+						// An entry matches a result slot when scores says so; each of the first 10
+						// places in each of 19 races is checked.
+						if (scores(n, Common.Instance.ResultData.results[r, t]))
 						{
 							item.nPoints += Common.Instance.ResultData.points[t];
 							if (r < nNextRace)
@@ -88,7 +103,7 @@ namespace Program
 			drivers.ForEach(
 				delegate(ListItem p)
 				{
-					ChampionsDriverListItem item = new ChampionsDriverListItem(nCurPos++);
+					ChampionsTeamListItem item = newItem(nCurPos++);
 					item.nPoints = p.nPoints;
 					item.nIndex = p.nIndex;
 					
@@ -115,9 +130,6 @@ namespace Program
 			);
 
 			scrollList.ScrollHeight = scrollList.ListItemHeight * scrollList.ListItems.Count;
-
-			Common.Instance.MainForm.menuItemNothing(this, UI.Dialog.MenuItem.right);
-			Common.Instance.MainForm.menuItemBack(this, UI.Dialog.MenuItem.left);
 		}
 	}
 }

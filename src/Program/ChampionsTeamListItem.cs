@@ -36,9 +36,17 @@ namespace Program
 			attr.SetColorKey(image_up.GetPixel(0, 0), image_up.GetPixel(0, 0));
 		}
 
+		/// <summary>
+		/// The name shown after the place: the constructor's, or a driver's in a subclass.
+		/// </summary>
+		protected virtual string Name()
+		{
+			return Common.Instance.TeamData.info[nIndex, 1];
+		}
+
 		public override void Paint(Graphics g)
 		{
-			string strTeamName = ((row + 1).ToString() + ". " + Common.Instance.TeamData.info[nIndex, 1]);
+			string strTeamName = ((row + 1).ToString() + ". " + Name());
 			string strTeamWins = nPoints.ToString() + " ";
 			// Polish always takes the strPoint form, and any language takes it for exactly one
 			// point.

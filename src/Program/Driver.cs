@@ -29,10 +29,8 @@ namespace Program
     /// Builds the whole driver text once in the constructor, so later language or result changes
     /// show only on a new page.
     /// </summary>
-    public class DriverScrollPanel : ScrollPanel
+    public class DriverScrollPanel : InfoScrollPanel
     {
-        private string strInfo;
-
         public DriverScrollPanel(int driverNo)
         {
             DriverData dd = Common.Instance.DriverData;
@@ -78,15 +76,6 @@ namespace Program
             strInfo += Common.Instance.Language.getString("strPodiums") + ": ";
             strInfo += (int.Parse(dd.info[driverNoAll, 8]) + Common.Instance.ResultData.DriverPodiums(driverNo)) + "\r\n";
 
-        }
-
-        public override void Paint(Graphics g)
-        {
-            base.Paint(g);
-
-            // The text rectangle moves with ScrollTop, so scrolling shifts the text inside the
-            // panel.
-            g.DrawString(strInfo, Common.Instance.Font, Common.Instance.FontBrush, new RectangleF(Rectangle.Left + 8 * ScreenFactor, Rectangle.Top + ScrollTop + 8, Rectangle.Width - 16 * ScreenFactor, ScrollHeight - 16 * ScreenFactor), new StringFormat());
         }
 
     }
