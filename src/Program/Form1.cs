@@ -38,6 +38,7 @@ namespace Program
                 }
             }
             catch { }
+            rk.Close();
 
             return sLang;
         }
@@ -46,6 +47,7 @@ namespace Program
         {
             RegistryKey k = Registry.LocalMachine.CreateSubKey(_strBaseKey);
             k.SetValue("Language", strLang);
+            k.Close();
         }
 
         /// <summary>
@@ -64,6 +66,7 @@ namespace Program
 
             }
             catch { }
+            rk.Close();
             return nSpeed;
         }
 
@@ -72,6 +75,7 @@ namespace Program
             RegistryKey k = Registry.LocalMachine.CreateSubKey(_strBaseKey);
             // Stored as a string, which is why LoadUISensitivity parses it back with int.Parse.
             k.SetValue("UISensitivity", nSpeed.ToString());
+            k.Close();
         }
     }
 

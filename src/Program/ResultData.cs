@@ -71,6 +71,7 @@ namespace Program
 	            strValue += ";" + (finished[r] ? "1" : "0");
 	            k.SetValue("GP" + (r + 1), strValue);
 	        }
+	        k.Close();
 	    }
 
 	    /// <summary>
@@ -94,6 +95,7 @@ namespace Program
 	            }
 	            catch { }
 	        }
+	        rk.Close();
 	    }
 	}
 }

@@ -17,7 +17,7 @@ namespace UI
 
 	    // private
 	    Bitmap _Image;
-	    private ImageAttributes _Attr;
+	    protected ImageAttributes _Attr;
 	    string _Text;
 
 	    bool _HasScrollControl;

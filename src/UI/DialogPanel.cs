@@ -47,7 +47,7 @@ namespace UI
                 {
                     // The image is placed 8 pixels from the right edge without ScreenFactor
                     // scaling, unlike the title offsets.
-                    g.DrawImage(Image, Rectangle.Width - Image.Width - 8, 4);
+                    g.DrawImage(Image, new Rectangle(Rectangle.Width - Image.Width - 8, 4, Image.Width, Image.Height), 0, 0, Image.Width, Image.Height, GraphicsUnit.Pixel, _Attr);
                 }
                 g.DrawLine(Program.Common.Instance.Pen, 0, Program.Common.Instance.headerHeight - 1, Rectangle.Width, Program.Common.Instance.headerHeight - 1);
 

@@ -180,7 +180,7 @@ namespace UI
 						}
 						else if (this.ScrollHeight > this.Rectangle.Height)
 						{
-							height = this.ScrollTop + this.ScrollHeight + this.Rectangle.Top;
+							height = this.ScrollTop + this.ScrollHeight;
 							if (height < this.Rectangle.Height)
 							{
 						

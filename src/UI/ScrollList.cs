@@ -53,8 +53,7 @@ namespace UI
 	    {
 	        ListItems = new List<ScrollListItem>();
 	        SelectedLine = 0;
-            // Row bitmaps load only for UIStyle 1; Paint uses them unconditionally, so other
-            // styles need them set some other way.
+            // Row bitmaps load only for UIStyle 1; other styles paint their rows without them.
             if (Program.Common.Instance.UIStyle == 1)
             {
                 image[0] = Program.Common.Instance.LoadBitmap("button", 240, 48);
@@ -90,15 +89,17 @@ namespace UI
 	            {
 	                // Each item's Selected flag is refreshed from SelectedLine on every paint.
 	                ListItems[i].Selected = true;
-	                g.DrawImage(image[1], new Rectangle(0, Rectangle.Top + ListItemHeight * i + ScrollTop, Rectangle.Width, ListItemHeight),
-	                    new Rectangle(0, 0, image[1].Width, image[1].Height), GraphicsUnit.Pixel);
+	                if (image[1] != null)
+	                    g.DrawImage(image[1], new Rectangle(0, Rectangle.Top + ListItemHeight * i + ScrollTop, Rectangle.Width, ListItemHeight),
+	                        new Rectangle(0, 0, image[1].Width, image[1].Height), GraphicsUnit.Pixel);
 
 	            }
 	            else
 	            {
 	                ListItems[i].Selected = false;
-	                g.DrawImage(image[0], new Rectangle(0, Rectangle.Top + ListItemHeight * i + ScrollTop, Rectangle.Width, ListItemHeight),
-                        new Rectangle(0,0,image[0].Width, image[0].Height), GraphicsUnit.Pixel);
+	                if (image[0] != null)
+	                    g.DrawImage(image[0], new Rectangle(0, Rectangle.Top + ListItemHeight * i + ScrollTop, Rectangle.Width, ListItemHeight),
+                            new Rectangle(0,0,image[0].Width, image[0].Height), GraphicsUnit.Pixel);
 	            }
 
 	            // Item bounds are recomputed each paint so items draw at their current scroll

@@ -22,7 +22,7 @@ namespace UI
 	    protected void OneString(Graphics g, string strOne, int nOffset)
 	    {
             Brush brush = Program.Common.Instance.HighTextBrush;
-            string strLine = Program.Common.Instance.TruncateOneLine(g, strOne, Program.Common.Instance.Font, Rectangle.Width - (10 - nOffset - 16) * ScreenFactor);
+            string strLine = Program.Common.Instance.TruncateOneLine(g, strOne, Program.Common.Instance.Font, Rectangle.Width - (10 + nOffset + 16) * ScreenFactor);
             Size size = g.MeasureString(strLine, Program.Common.Instance.Font).ToSize();
             g.DrawString(strLine, Program.Common.Instance.Font, brush, Rectangle.Left + (10 + nOffset) * ScreenFactor, Rectangle.Top + Rectangle.Height / 2 - size.Height / 2);
 	    }
@@ -41,12 +41,12 @@ namespace UI
 	    protected void TwoString(Graphics g, string strOne, string strTwo, int nOffset)
 	    {
             Brush brush = Program.Common.Instance.HighTextBrush;
-            string strLine = Program.Common.Instance.TruncateOneLine(g, strOne, Program.Common.Instance.Font, Rectangle.Width - (10 - nOffset - 16) * ScreenFactor);
+            string strLine = Program.Common.Instance.TruncateOneLine(g, strOne, Program.Common.Instance.Font, Rectangle.Width - (10 + nOffset + 16) * ScreenFactor);
             // Splits the row into two halves and centres the first line in the top half; the
             // second line uses the same gap in the bottom half.
             int nGap = (Rectangle.Height / 2 - g.MeasureString(strLine, Program.Common.Instance.Font).ToSize().Height) / 2 + 1;
 	        g.DrawString(strLine, Program.Common.Instance.Font, brush, Rectangle.Left + (10 + nOffset) * ScreenFactor, Rectangle.Top + nGap);
-	        g.DrawString(Program.Common.Instance.TruncateOneLine(g, strTwo, Program.Common.Instance.SubFont, Rectangle.Width - 10 - nOffset - 16 * ScreenFactor), Program.Common.Instance.SubFont, brush, Rectangle.Left + (10 + nOffset) * ScreenFactor, Rectangle.Top + Rectangle.Height / 2 + nGap);
+	        g.DrawString(Program.Common.Instance.TruncateOneLine(g, strTwo, Program.Common.Instance.SubFont, Rectangle.Width - (10 + nOffset + 16) * ScreenFactor), Program.Common.Instance.SubFont, brush, Rectangle.Left + (10 + nOffset) * ScreenFactor, Rectangle.Top + Rectangle.Height / 2 + nGap);
 	    }
 
 	    protected void TwoStringStyleWithoutImage(Graphics g, string strOne, string strTwo)

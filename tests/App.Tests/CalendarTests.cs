@@ -81,6 +81,20 @@ namespace App.Tests
 		}
 
 		[Fact]
+		public void ARowTooLongForTheScreenIsCutBeforeItsRightMargin()
+		{
+			Common.Instance.Language.setLanguage("de");
+			form.Select(1);
+			form.TopDialog.Paint(Common.Instance.PaintGraphics);
+
+			// Row 1, "Rennen zum Kalender hinzufügen", is wider than the 240-pixel row.
+			int nTop = Common.Instance.headerHeight + 44;
+			for (int x = 226; x < 240; x++)
+				for (int y = nTop; y < nTop + 44; y++)
+					Assert.True(Common.Instance.PaintBitmap.GetPixel(x, y).R > 128, "text at " + x + "," + y);
+		}
+
+		[Fact]
 		public void DayCountSaysTodayTomorrowInDaysOrDaysAgo()
 		{
 			DateTime dtToday = new DateTime(2011, 5, 22, 23, 0, 0);

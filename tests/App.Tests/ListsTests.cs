@@ -31,6 +31,35 @@ namespace App.Tests
 		}
 
 		[Fact]
+		public void AListDraggedPastItsEndSnapsBackToItsBottomEdge()
+		{
+			form.Select(2);
+			UI.ScrollList list = ((UI.DialogList)form.TopDialog).scrollList;
+			for (int n = 0; n < 200; n++)
+			{
+				if (n < 20)
+					form.Touch(100, 250, 0, -100);
+				form.TopDialog.Paint(Common.Instance.PaintGraphics);
+			}
+			Assert.Equal(list.Rectangle.Height, list.ScrollTop + list.ScrollHeight);
+		}
+
+		[Fact]
+		public void ListsOfAStyleWithoutRowBitmapsStillPaint()
+		{
+			Common.Instance.UIStyle = 2;
+			try
+			{
+				form.Select(2);
+				form.TopDialog.Paint(Common.Instance.PaintGraphics);
+			}
+			finally
+			{
+				Common.Instance.UIStyle = 1;
+			}
+		}
+
+		[Fact]
 		public void TeamPageCountsThePointsOfEveryDriverOfTheTeam()
 		{
 			Common.Instance.ResultData.results[0, 0] = 3;
