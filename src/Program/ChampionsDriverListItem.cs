@@ -12,7 +12,7 @@ namespace Program
 
 		protected override string Name()
 		{
-			return Common.Instance.DriverData.info[nIndex, 2];
+			return Common.Instance.DriverData.info[nIndex, (int)DriverData.fld.name];
 		}
 	}
 }

@@ -12,7 +12,7 @@ namespace Program
 			Text = Common.Instance.Language.getString("strDrivers") + " " + Common.Instance.Language.getString("strChampionship");
 
 			Standings(drivers, scrollList, DriverData.cNR_OF_DRIVERS,
-				delegate(int n, int nDriverNr) { return nDriverNr == Int32.Parse(Common.Instance.DriverData.info[n, 0]); },
+				delegate(int n, int nDriverNr) { return nDriverNr == Int32.Parse(Common.Instance.DriverData.info[n, (int)DriverData.fld.drivernr]); },
 				delegate(int row) { return new ChampionsDriverListItem(row); });
 
 			Common.Instance.MainForm.menuItemNothing(this, UI.Dialog.MenuItem.right);
@@ -40,7 +40,7 @@ namespace Program
 			{
 				ListItem item = new ListItem(n, 0, 0, 0);
 
-				for (int r = 0; r < 19; r++)
+				for (int r = 0; r < GPData.cNR_OF_GPS; r++)
 				{
 					for (int t = 0; t < 10; t++)
 					{

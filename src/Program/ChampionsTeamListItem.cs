@@ -41,7 +41,7 @@ namespace Program
 		/// </summary>
 		protected virtual string Name()
 		{
-			return Common.Instance.TeamData.info[nIndex, 1];
+			return Common.Instance.TeamData.info[nIndex, (int)TeamData.fld.constructor];
 		}
 
 		public override void Paint(Graphics g)

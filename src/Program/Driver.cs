@@ -16,8 +16,8 @@ namespace Program
         {
             DriverData dd = Common.Instance.DriverData;
             // driverNo is the race number, so each lookup in info first maps it to a row index.
-            this.Text = dd.info[dd.DriverNr2Index(driverNo), 2];
-            setImage(dd.info[dd.DriverNr2Index(driverNo), 10]);
+            this.Text = dd.info[dd.DriverNr2Index(driverNo), (int)DriverData.fld.name];
+            setImage(dd.info[dd.DriverNr2Index(driverNo), (int)DriverData.fld.flag]);
             this.driverNo = driverNo;
             detailScrollPanel = new DriverScrollPanel(driverNo);
             Common.Instance.MainForm.menuItemNothing(this, Dialog.MenuItem.right);
@@ -39,8 +39,8 @@ namespace Program
             int driverNoAll = dd.DriverNr2Index(driverNo);
             strInfo = "";
             strInfo += Common.Instance.Language.getString("strTeam") + ": ";
-            // Column 1 holds a one-based team number, hence the minus one to index the team table.
-            strInfo += td.info[int.Parse(dd.info[driverNoAll, 1]) - 1, 0] + "\r\n";
+            // The team column holds a one-based team number, hence the minus one to index the team table.
+            strInfo += td.info[int.Parse(dd.info[driverNoAll, (int)DriverData.fld.team]) - 1, (int)TeamData.fld.name] + "\r\n";
             strInfo += Common.Instance.Language.getString("strCar") + " #";
             strInfo += dd.DriverNr2CarNr(driverNo) + "\r\n\r\n";
 
@@ -62,19 +62,19 @@ namespace Program
             strInfo += Common.Instance.ResultData.DriverPodiums(driverNo) + "\r\n\r\n";
             
             strInfo += Common.Instance.Language.getString("strChampionships") + ": ";
-            strInfo += dd.info[driverNoAll, 7] + "\r\n";
+            strInfo += dd.info[driverNoAll, (int)DriverData.fld.champs] + "\r\n";
             strInfo += Common.Instance.Language.getString("strRaces") + ": ";
-            strInfo += dd.info[driverNoAll, 4] + "\r\n";
+            strInfo += dd.info[driverNoAll, (int)DriverData.fld.races] + "\r\n";
             strInfo += Common.Instance.Language.getString("strStarts") + ": ";
-            strInfo += dd.info[driverNoAll, 5] + "\r\n";
+            strInfo += dd.info[driverNoAll, (int)DriverData.fld.starts] + "\r\n";
             strInfo += Common.Instance.Language.getString("strPoles") + ": ";
             // Career poles, wins and podiums are the stored totals plus this season's results; 10
             // earlier poles and 2 this season show 12.
-            strInfo += (int.Parse(dd.info[driverNoAll, 9]) + Common.Instance.ResultData.DriverPoles(driverNo)) + "\r\n";
+            strInfo += (int.Parse(dd.info[driverNoAll, (int)DriverData.fld.poles]) + Common.Instance.ResultData.DriverPoles(driverNo)) + "\r\n";
             strInfo += Common.Instance.Language.getString("strWins") + ": ";
-            strInfo += (int.Parse(dd.info[driverNoAll, 6]) + Common.Instance.ResultData.DriverWins(driverNo)) + "\r\n";
+            strInfo += (int.Parse(dd.info[driverNoAll, (int)DriverData.fld.wins]) + Common.Instance.ResultData.DriverWins(driverNo)) + "\r\n";
             strInfo += Common.Instance.Language.getString("strPodiums") + ": ";
-            strInfo += (int.Parse(dd.info[driverNoAll, 8]) + Common.Instance.ResultData.DriverPodiums(driverNo)) + "\r\n";
+            strInfo += (int.Parse(dd.info[driverNoAll, (int)DriverData.fld.podiums]) + Common.Instance.ResultData.DriverPodiums(driverNo)) + "\r\n";
 
         }
 

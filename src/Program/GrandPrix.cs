@@ -74,9 +74,9 @@ namespace Program
             strInfo += l.getString("strFastestLapTime") + ": " + gp.info[n, (int)GPData.fld.fastestlap] + "\r\n";
 
             if (rd.poles[n] != 0)
-                strInfo += "\r\n" + l.getString("strPole") + ": " + dd.info[dd.DriverNr2Index(rd.poles[n]), 2];
+                strInfo += "\r\n" + l.getString("strPole") + ": " + dd.info[dd.DriverNr2Index(rd.poles[n]), (int)DriverData.fld.name];
             if (rd.results[n, 0] != 0)
-                strInfo += "\r\n1. " + dd.info[dd.DriverNr2Index(rd.results[n, 0]), 2];
+                strInfo += "\r\n1. " + dd.info[dd.DriverNr2Index(rd.results[n, 0]), (int)DriverData.fld.name];
 
             base.Paint(g);
         }

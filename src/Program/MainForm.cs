@@ -398,7 +398,7 @@ namespace Program
 					Common.Instance.ResultData.poles[result.nGPNo-1] = 0;
 				else
 				{
-					int nDriverNumber = int.Parse(Common.Instance.DriverData.info[resultDriver.SelectedLine-1, 0]);
+					int nDriverNumber = int.Parse(Common.Instance.DriverData.info[resultDriver.SelectedLine-1, (int)DriverData.fld.drivernr]);
 					Common.Instance.ResultData.poles[result.nGPNo-1] = nDriverNumber;
 				}
 			}
@@ -408,7 +408,7 @@ namespace Program
 					Common.Instance.ResultData.results[result.nGPNo-1, result.SelectedLine - 1] = 0;
 				else
 				{
-					int nDriverNumber = int.Parse(Common.Instance.DriverData.info[resultDriver.SelectedLine-1, 0]);
+					int nDriverNumber = int.Parse(Common.Instance.DriverData.info[resultDriver.SelectedLine-1, (int)DriverData.fld.drivernr]);
 					Common.Instance.ResultData.results[result.nGPNo-1, result.SelectedLine - 1] = nDriverNumber;
 				}
 			}
@@ -513,7 +513,7 @@ namespace Program
 			ChampionsDrivers drv = (ChampionsDrivers)dialogStack[dialogStack.Count - 1];
 			// nIndex is a row in DriverData.info, and column 0 of that row holds the driver number
 			// that Driver expects.
-			Driver driver = new Driver(int.Parse(Common.Instance.DriverData.info[drv.drivers[drv.SelectedLine].nIndex,0]));
+			Driver driver = new Driver(int.Parse(Common.Instance.DriverData.info[drv.drivers[drv.SelectedLine].nIndex, (int)DriverData.fld.drivernr]));
 			dialogStack.Add(driver);
 			setFormMenuItems();
 			this.navigateNowForward();

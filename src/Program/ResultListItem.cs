@@ -21,7 +21,7 @@ namespace Program
 			DriverData dd = Common.Instance.DriverData;
 			int nDriverNr = nRow == 0 ? Common.Instance.ResultData.poles[nGP - 1] : Common.Instance.ResultData.results[nGP - 1, nRow - 1];
 			string strLabel = nRow == 0 ? Common.Instance.Language.getString("strPole") : nRow + ".";
-			string strName = nDriverNr == 0 ? Common.Instance.Language.getString("strClearDriver") : dd.info[dd.DriverNr2Index(nDriverNr), 2];
+			string strName = nDriverNr == 0 ? Common.Instance.Language.getString("strClearDriver") : dd.info[dd.DriverNr2Index(nDriverNr), (int)DriverData.fld.name];
 			TwoStringStyleWithoutImage(g, strLabel, strName);
 		}
 	}

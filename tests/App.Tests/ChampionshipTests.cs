@@ -38,7 +38,7 @@ namespace App.Tests
 			// Massa and Button tie on 15 and Heidfeld and Barrichello on 1: the higher row of
 			// DriverData.info goes first.
 			Assert.Equal(new[] { "Sebastian Vettel", "Lewis Hamilton", "Fernando Alonso", "Felipe Massa", "Jenson Button", "Nick Heidfeld", "Rubens Barrichello" },
-				rows.Take(7).Select(r => Common.Instance.DriverData.info[r.nIndex, 2]));
+				rows.Take(7).Select(r => Common.Instance.DriverData.info[r.nIndex, (int)DriverData.fld.name]));
 			Assert.Equal(new[] { 43, 25, 18, 15, 15, 1, 1, 0 }, rows.Take(8).Select(r => r.nPoints));
 			Assert.Equal(new[] { 0, 2, 0, 0, 2, 2, 0, 1 }, rows.Take(8).Select(r => r.nMove));
 
