@@ -97,7 +97,7 @@ namespace Program
 	    {
 	        // Row order is display order, not driver-number order; the flag column names a bitmap
 	        // resource.
-	        string[,] _info = new string[cNR_OF_DRIVERS, 11]
+	        info = new string[cNR_OF_DRIVERS, 11]
 	        {
 	//			drivernr	team	name		nat		races	starts	wins	champs	podiums	poles	flag
 	/*1*/		{"19",		"9",	"Jaime Alguersuari",         "Spanish",	"27",   "27",   "0",    "0",    "0",    "0",    "f5"},
@@ -144,11 +144,9 @@ namespace Program
 	/*42*/		{"43",		"10",	"Karun Chandhok",            "Indian",	"0",    "0",    "0",    "0",    "0",    "0",    "f17"},
 	        };
 
-	        info = _info;
-
 	        // Each row is {car number, driver number}; car 13 is absent, so 24 rows cover numbers
 	        // 1 to 25.
-	        int[,] _car2driver =  new int [cNR_OF_CARS,2] 
+	        car2driver = new int [cNR_OF_CARS,2] 
 	        {
 	            { 1,	1},
 	            { 2,	2},
@@ -176,10 +174,8 @@ namespace Program
 	            { 25,	25}
 	        };
 
-	        car2driver = _car2driver;
-
 	        // Each row is {driver number, team number}, one per row of info, with the same count.
-	        int[,] _driver2team = new int[DriverData.cNR_OF_DRIVERS, 2]
+	        driver2team = new int[cNR_OF_DRIVERS, 2]
 	        {
 	            { 1,	1},
 	            { 2,	1},
@@ -224,8 +220,6 @@ namespace Program
 	            { 42,	10},
 	            { 43,	10},
 	        };
-
-	        driver2team = _driver2team;
 	    }
 	}
 }

@@ -32,7 +32,7 @@ namespace Program
 
 	    public GPData()
 	    {
-	        string[,] _info = new string[cNR_OF_GPS, 9]
+	        info = new string[cNR_OF_GPS, 9]
 	        {
 	//			name						circuit						start (UTC)			offset	length		laps	distance		fastest lap							flag
 	/*1*/		{"Australian Grand Prix",	"Albert Park, Melbourne",	"2011-03-27 06:00",	"11",	"5.303 km",	"58",	"307.574 km",	"1:24.125 Michael Schumacher (2004)",	"f1"},
@@ -55,8 +55,6 @@ namespace Program
 	/*18*/		{"Abu Dhabi Grand Prix",	"Yas Marina",				"2011-11-13 13:00",	"4",	"5.554 km",	"55",	"305.355 km",	"1:40.279 Sebastian Vettel (2009)",		"f18"},
 	/*19*/		{"Brazilian Grand Prix",	"Interlagos, São Paulo",	"2011-11-27 16:00",	"-2",	"4.309 km",	"71",	"305.909 km",	"1:11.473 Juan Pablo Montoya (2004)",	"f19"},
 	        };
-
-	        info = _info;
 	    }
 
 	    /// <summary>

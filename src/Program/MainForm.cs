@@ -638,48 +638,40 @@ namespace Program
 
 		public void menuItemNothing(Dialog dlg, Dialog.MenuItem nMenu)
 		{
-			MenuAction action = new MenuAction(navigateNothing);
-			setMenuItem(dlg, nMenu, "strNothing", action);
+			setMenuItem(dlg, nMenu, "strNothing", navigateNothing);
 		}
 
 		public void menuItemBack(Dialog dlg, Dialog.MenuItem nMenu)
 		{
-			MenuAction action = new MenuAction(navigateBack);
-			setMenuItem(dlg, nMenu, "strBack", action);
+			setMenuItem(dlg, nMenu, "strBack", navigateBack);
 		}
 
 		public void menuItemAbout(Dialog dlg, Dialog.MenuItem nMenu)
 		{
-			MenuAction action = new MenuAction(navigateToAbout);
-			setMenuItem(dlg, nMenu, "strAbout", action);
+			setMenuItem(dlg, nMenu, "strAbout", navigateToAbout);
 		}
 
 		public void menuItemResults(Dialog dlg, Dialog.MenuItem nMenu)
 		{
-			MenuAction action = new MenuAction(navigateToResult);
-			setMenuItem(dlg, nMenu, "strResults", action);
+			setMenuItem(dlg, nMenu, "strResults", navigateToResult);
 		}
 		public void menuItemClose(Dialog dlg, Dialog.MenuItem nMenu)
 		{
-			MenuAction action = new MenuAction(navigateClose);
-			setMenuItem(dlg, nMenu, "strExit", action);
+			setMenuItem(dlg, nMenu, "strExit", navigateClose);
 		}
 		public void menuItemVisitSite(Dialog dlg, Dialog.MenuItem nMenu)
 		{
-			MenuAction action = new MenuAction(navigateToSite);
-			setMenuItem(dlg, nMenu, "strWWW", action);
+			setMenuItem(dlg, nMenu, "strWWW", navigateToSite);
 		}
 
 		public void menuItemDownloadCAB(Dialog dlg, Dialog.MenuItem nMenu)
 		{
-			MenuAction action = new MenuAction(navigateToCAB);
-			setMenuItem(dlg, nMenu, "strCAB", action);
+			setMenuItem(dlg, nMenu, "strCAB", navigateToCAB);
 		}
 
 		public void menuItemUpdate(Dialog dlg, Dialog.MenuItem nMenu)
 		{
-			MenuAction action = new MenuAction(navigateToUpdate);
-			setMenuItem(dlg, nMenu, "strUpdate", action);
+			setMenuItem(dlg, nMenu, "strUpdate", navigateToUpdate);
 		}
 
 		/// <summary>

@@ -26,7 +26,7 @@ namespace Program
 
 	    public TeamData()
 	    {
-	        string[,] _info = new string[cNR_OF_TEAMS, 7]
+	        info = new string[cNR_OF_TEAMS, 7]
 	        {
 	//			name						constructor				nat			chassis			engine				tyres		flag
 	/*1*/		{"Red Bull Racing",			"Red Bull-Renault",		"Austrian",	"RB7",			"Renault RS27-2011",	"Pirelli",	"f20"},
@@ -42,8 +42,6 @@ namespace Program
 	/*11*/		{"Hispania Racing",			"HRT-Cosworth",			"Spanish",	"F111",			"Cosworth CA2011",	"Pirelli",	"f5"},
 	/*12*/		{"Marussia Virgin Racing",	"Virgin-Cosworth",		"Russian",	"MVR-02",		"Cosworth CA2011",	"Pirelli",	"f21"},
 	        };
-
-	        info = _info;
 	    }
 	}
 }

@@ -123,8 +123,7 @@ namespace UI
 	            // Taps past the last row or at offset 0 are ignored.
 	            if (nY > 0 && nY < ListItemHeight * ListItems.Count)
 	            {
-	                int n = nY / ListItemHeight;
-	                SelectedLine = n;
+	                SelectedLine = nY / ListItemHeight;
 	                OnSelected(EventArgs.Empty);
 	            }
 	        }
