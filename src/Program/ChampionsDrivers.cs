@@ -20,11 +20,11 @@ namespace Program
 		}
 
 		/// <summary>
-		/// Fills drivers with the standings of nCount entries, ranked by points with the movement
-		/// since the standings before the last race run, and adds their rows made by newItem to
-		/// scrollList. scores tells whether a result's driver number counts for entry n.
+		/// Fills entries with the standings of nCount drivers or teams, ranked by points with the
+		/// movement since the standings before the last race run, and adds their rows made by newItem
+		/// to scrollList. scores tells whether a result's driver number counts for entry n.
 		/// </summary>
-		internal static void Standings(List<ListItem> drivers, UI.ScrollList scrollList, int nCount, Func<int, int, bool> scores, Converter<int, ChampionsTeamListItem> newItem)
+		internal static void Standings(List<ListItem> entries, UI.ScrollList scrollList, int nCount, Func<int, int, bool> scores, Converter<int, ChampionsTeamListItem> newItem)
 		{
 			int nRace = 0;
 			int nNextRace = Common.Instance.GPData.NextRace(ref nRace);
@@ -57,10 +57,10 @@ namespace Program
 					}
 				}
 
-				drivers.Add(item);
+				entries.Add(item);
 			}
 
-			drivers.Sort(
+			entries.Sort(
 				delegate(ListItem p1, ListItem p2)
 				{
 					if(p2.nPrevPoints != p1.nPrevPoints)
@@ -70,7 +70,7 @@ namespace Program
 					else
 					{
 						// Ties break by higher index first; both sorts use the same rule so tied
-						// drivers keep their relative order and show no movement.
+						// entries keep their relative order and show no movement.
 						return p2.nIndex.CompareTo(p1.nIndex);
 					}
 				}
@@ -78,14 +78,14 @@ namespace Program
 
 			int nCurPos = 1;
 
-			drivers.ForEach(
+			entries.ForEach(
 				delegate(ListItem p)
 				{
 					p.nPrevPos = nCurPos++;
 				}
 			);
 
-			drivers.Sort(
+			entries.Sort(
 				delegate(ListItem p1, ListItem p2)
 				{
 					if(p2.nPoints != p1.nPoints)
@@ -100,14 +100,14 @@ namespace Program
 			);
 
 			nCurPos = 0;
-			drivers.ForEach(
+			entries.ForEach(
 				delegate(ListItem p)
 				{
 					ChampionsTeamListItem item = newItem(nCurPos++);
 					item.nPoints = p.nPoints;
 					item.nIndex = p.nIndex;
 					
-					// Drivers without points always show no movement.
+					// Entries without points always show no movement.
 					if (p.nPoints == 0)
 					{
 						item.nMove = 1;

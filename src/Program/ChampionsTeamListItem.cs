@@ -46,13 +46,13 @@ namespace Program
 
 		public override void Paint(Graphics g)
 		{
-			string strTeamName = ((row + 1).ToString() + ". " + Name());
-			string strTeamWins = nPoints.ToString() + " ";
+			string strName = ((row + 1).ToString() + ". " + Name());
+			string strPoints = nPoints.ToString() + " ";
 			// Polish always takes the strPoint form, and any language takes it for exactly one
 			// point.
 			if (nPoints == 1 || Common.Instance.Language.strLanguage == "pl")
 			{
-				strTeamWins += Common.Instance.Language.getString("strPoint");
+				strPoints += Common.Instance.Language.getString("strPoint");
 			}
 			else if (Common.Instance.Language.strLanguage == "sl")
 			{
@@ -60,20 +60,20 @@ namespace Program
 				// otherwise, including 0.
 				if (nPoints == 2)
 				{
-					strTeamWins += Common.Instance.Language.getString("strPoints2");
+					strPoints += Common.Instance.Language.getString("strPoints2");
 				}
 				else if (nPoints == 3 || nPoints == 4)
 				{
-					strTeamWins += Common.Instance.Language.getString("strPoints3_4");
+					strPoints += Common.Instance.Language.getString("strPoints3_4");
 				}
 				else
 				{
-					strTeamWins += Common.Instance.Language.getString("strPoints");
+					strPoints += Common.Instance.Language.getString("strPoints");
 				}
 			}
 			else
 			{
-				strTeamWins += Common.Instance.Language.getString("strPoints");
+				strPoints += Common.Instance.Language.getString("strPoints");
 			}
 			
 			// low level rendering
@@ -103,7 +103,7 @@ namespace Program
 				attr
 			);
 
-			TwoStringStyle(g, strTeamName, strTeamWins);
+			TwoStringStyle(g, strName, strPoints);
 		}
 	}
 }

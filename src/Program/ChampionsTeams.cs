@@ -19,8 +19,8 @@ namespace Program
 				{
 					for (int d = 0; d < DriverData.cNR_OF_DRIVERS; d++)
 					{
-						if (Common.Instance.DriverData.driver2team[d, (int)DriverData.t2dfld.drivernr] == nDriverNr)
-							return Common.Instance.DriverData.driver2team[d, (int)DriverData.t2dfld.teamnr] == n + 1;
+						if (Common.Instance.DriverData.driver2team[d, (int)DriverData.d2tfld.drivernr] == nDriverNr)
+							return Common.Instance.DriverData.driver2team[d, (int)DriverData.d2tfld.teamnr] == n + 1;
 					}
 					return false;
 				},

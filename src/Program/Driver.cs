@@ -36,11 +36,11 @@ namespace Program
             DriverData dd = Common.Instance.DriverData;
             TeamData td = Common.Instance.TeamData;
 
-            int driverNoAll = dd.DriverNr2Index(driverNo);
+            int driverIndex = dd.DriverNr2Index(driverNo);
             strInfo = "";
             strInfo += Common.Instance.Language.getString("strTeam") + ": ";
             // The team column holds a one-based team number, hence the minus one to index the team table.
-            strInfo += td.info[int.Parse(dd.info[driverNoAll, (int)DriverData.fld.team]) - 1, (int)TeamData.fld.name] + "\r\n";
+            strInfo += td.info[int.Parse(dd.info[driverIndex, (int)DriverData.fld.team]) - 1, (int)TeamData.fld.name] + "\r\n";
             strInfo += Common.Instance.Language.getString("strCar") + " #";
             strInfo += dd.DriverNr2CarNr(driverNo) + "\r\n\r\n";
 
@@ -62,19 +62,19 @@ namespace Program
             strInfo += Common.Instance.ResultData.DriverPodiums(driverNo) + "\r\n\r\n";
             
             strInfo += Common.Instance.Language.getString("strChampionships") + ": ";
-            strInfo += dd.info[driverNoAll, (int)DriverData.fld.champs] + "\r\n";
+            strInfo += dd.info[driverIndex, (int)DriverData.fld.champs] + "\r\n";
             strInfo += Common.Instance.Language.getString("strRaces") + ": ";
-            strInfo += dd.info[driverNoAll, (int)DriverData.fld.races] + "\r\n";
+            strInfo += dd.info[driverIndex, (int)DriverData.fld.races] + "\r\n";
             strInfo += Common.Instance.Language.getString("strStarts") + ": ";
-            strInfo += dd.info[driverNoAll, (int)DriverData.fld.starts] + "\r\n";
+            strInfo += dd.info[driverIndex, (int)DriverData.fld.starts] + "\r\n";
             strInfo += Common.Instance.Language.getString("strPoles") + ": ";
             // Career poles, wins and podiums are the stored totals plus this season's results; 10
             // earlier poles and 2 this season show 12.
-            strInfo += (int.Parse(dd.info[driverNoAll, (int)DriverData.fld.poles]) + Common.Instance.ResultData.DriverPoles(driverNo)) + "\r\n";
+            strInfo += (int.Parse(dd.info[driverIndex, (int)DriverData.fld.poles]) + Common.Instance.ResultData.DriverPoles(driverNo)) + "\r\n";
             strInfo += Common.Instance.Language.getString("strWins") + ": ";
-            strInfo += (int.Parse(dd.info[driverNoAll, (int)DriverData.fld.wins]) + Common.Instance.ResultData.DriverWins(driverNo)) + "\r\n";
+            strInfo += (int.Parse(dd.info[driverIndex, (int)DriverData.fld.wins]) + Common.Instance.ResultData.DriverWins(driverNo)) + "\r\n";
             strInfo += Common.Instance.Language.getString("strPodiums") + ": ";
-            strInfo += (int.Parse(dd.info[driverNoAll, (int)DriverData.fld.podiums]) + Common.Instance.ResultData.DriverPodiums(driverNo)) + "\r\n";
+            strInfo += (int.Parse(dd.info[driverIndex, (int)DriverData.fld.podiums]) + Common.Instance.ResultData.DriverPodiums(driverNo)) + "\r\n";
 
         }
 

@@ -47,7 +47,7 @@ namespace Program
 	    /// <summary>
 	    /// Column indices into driver2team rows.
 	    /// </summary>
-	    public enum t2dfld
+	    public enum d2tfld
 	    {
 	        drivernr,
 	        teamnr,

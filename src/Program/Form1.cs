@@ -55,26 +55,26 @@ namespace Program
         /// </summary>
         public int LoadUISensitivity()
         {
-            int nSpeed = 0;
+            int nSensitivity = 0;
             RegistryKey rk = Registry.LocalMachine.CreateSubKey(_strBaseKey);
             try
             {
                 if (rk.GetValue("UISensitivity") != null)
                 {
-                    nSpeed = int.Parse(rk.GetValue("UISensitivity").ToString());
+                    nSensitivity = int.Parse(rk.GetValue("UISensitivity").ToString());
                 }
 
             }
             catch { }
             rk.Close();
-            return nSpeed;
+            return nSensitivity;
         }
 
-        public void SaveUISencitivity(int nSpeed)
+        public void SaveUISencitivity(int nSensitivity)
         {
             RegistryKey k = Registry.LocalMachine.CreateSubKey(_strBaseKey);
             // Stored as a string, which is why LoadUISensitivity parses it back with int.Parse.
-            k.SetValue("UISensitivity", nSpeed.ToString());
+            k.SetValue("UISensitivity", nSensitivity.ToString());
             k.Close();
         }
     }

@@ -583,8 +583,8 @@ namespace Program
 		public void navigateToSettingLanguageItem(object sender, EventArgs e)
 		{
 			// Uses the sender instead of the stack top to find the chosen item.
-			int nLSelectedLine = ((DialogList)sender).SelectedLine;
-			string strLangCode = ((SettingLanguageListItem)((DialogList)sender).scrollList.ListItems[nLSelectedLine]).strLangCode;
+			int nSelectedLine = ((DialogList)sender).SelectedLine;
+			string strLangCode = ((SettingLanguageListItem)((DialogList)sender).scrollList.ListItems[nSelectedLine]).strLangCode;
 			Common.Instance.Language.setLanguage(strLangCode);
 			// The language is applied first, so the labels refreshed by navigateBack already use
 			// it.
@@ -604,8 +604,8 @@ namespace Program
 
 		public void navigateToSettingUISensitivityItem(object sender, EventArgs e)
 		{
-			int nLSelectedLine = ((DialogList)sender).SelectedLine;
-			int nSensitivity = ((SettingUISensitivityListItem)((DialogList)sender).scrollList.ListItems[nLSelectedLine]).nSensitivity;
+			int nSelectedLine = ((DialogList)sender).SelectedLine;
+			int nSensitivity = ((SettingUISensitivityListItem)((DialogList)sender).scrollList.ListItems[nSelectedLine]).nSensitivity;
 			// Updates the live value before saving it, so the new sensitivity applies without a
 			// restart.
 			Common.Instance.UISensitivity = nSensitivity;
@@ -624,8 +624,8 @@ namespace Program
 		public void navigateToNextRace()
 		{
 			navigateStart();
-			int nYear = 0;
-			int nGP = Common.Instance.GPData.NextRace(ref nYear);
+			int nRaces = 0;
+			int nGP = Common.Instance.GPData.NextRace(ref nRaces);
 			// NextRace gives a 0-based index. It is shifted to match the 1-based GrandPrix number.
 			GrandPrix GP = new GrandPrix(nGP + 1);
 			dialogStack.Add(GP);

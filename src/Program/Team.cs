@@ -48,8 +48,8 @@ namespace Program
             int nPoints = 0;
             for (int d = 0; d < DriverData.cNR_OF_DRIVERS; d++)
             {
-                if (dd.driver2team[d, (int)DriverData.t2dfld.teamnr] == nTeam)
-                    nPoints += Common.Instance.ResultData.DriverPoints(dd.driver2team[d, (int)DriverData.t2dfld.drivernr]);
+                if (dd.driver2team[d, (int)DriverData.d2tfld.teamnr] == nTeam)
+                    nPoints += Common.Instance.ResultData.DriverPoints(dd.driver2team[d, (int)DriverData.d2tfld.drivernr]);
             }
             strInfo += "\r\n" + Common.Instance.strYear + " " + l.getString("strPoints") + ": " + nPoints + "\r\n";
         }
