@@ -10,12 +10,12 @@ namespace Program
     public class GrandPrix : DialogPanel
     {
         // The 1-based Grand Prix number, which navigateToResult hands to Result.
-        public int SelectedLine;
+        public int nGPNo;
 
         public GrandPrix(int nGP)
             : base()
         {
-            SelectedLine = nGP;
+            nGPNo = nGP;
             this.Text = Common.Instance.GPData.info[nGP - 1, (int)GPData.fld.name];
             setImage(Common.Instance.GPData.info[nGP - 1, (int)GPData.fld.flag]);
             detailScrollPanel = new GrandPrixScrollPanel(nGP);

@@ -363,7 +363,7 @@ namespace Program
 		{
 			navigateStart();
 			GrandPrix grandPrix = (GrandPrix)dialogStack[dialogStack.Count - 1];
-			Result result = new Result(grandPrix.SelectedLine);
+			Result result = new Result(grandPrix.nGPNo);
 			result.Selected += new EventHandler(navigateToResultDriversList);
 			dialogStack.Add(result);
 			setFormMenuItems();

@@ -26,7 +26,7 @@ namespace App.Tests
 			Common.Instance.ResultData.results[2, 0] = 3;
 			GrandPrix gp = OpenGrandPrix(2);
 
-			Assert.Equal(3, gp.SelectedLine);
+			Assert.Equal(3, gp.nGPNo);
 			Assert.Equal("Chinese Grand Prix", gp.Text);
 			string strInfo = TestForm.Info(gp);
 			Assert.Contains("Shanghai\r\nDate: 17.04.2011\r\nStart: 15:00 (local)", strInfo);
@@ -42,7 +42,7 @@ namespace App.Tests
 		{
 			int nRaces = 0;
 			form.Select(0);
-			Assert.Equal(Common.Instance.GPData.NextRace(ref nRaces) + 1, Assert.IsType<GrandPrix>(form.TopDialog).SelectedLine);
+			Assert.Equal(Common.Instance.GPData.NextRace(ref nRaces) + 1, Assert.IsType<GrandPrix>(form.TopDialog).nGPNo);
 		}
 
 		[Fact]
