@@ -39,7 +39,8 @@ namespace Program
             int driverIndex = dd.DriverNr2Index(driverNo);
             strInfo = "";
             strInfo += Common.Instance.Language.getString("strTeam") + ": ";
-            // The team column holds a one-based team number, hence the minus one to index the team table.
+            // The team column holds a one-based team number, hence the minus one to index the team
+            // table.
             strInfo += td.info[int.Parse(dd.info[driverIndex, (int)DriverData.fld.team]) - 1, (int)TeamData.fld.name] + "\r\n";
             strInfo += Common.Instance.Language.getString("strCar") + " #";
             strInfo += dd.DriverNr2CarNr(driverNo) + "\r\n\r\n";
